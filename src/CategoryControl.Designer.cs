@@ -17,9 +17,8 @@ namespace Vokter
             // 
             // CategoryControl
             // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Controls.Add(this.lblName);
-            this.Name = "CategoryControl";
             this.Size = new System.Drawing.Size(170, 30);
             this.ResumeLayout(false);
 

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Vokter
@@ -27,6 +29,19 @@ namespace Vokter
                 }
                 category_control.SetHighlight(chosen);
             };
+        }
+
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            List<Video> videos = this.chosen_categories.SelectMany(category => category.videos).ToList();
+            if (videos.Count == 0)
+            {
+                return;
+            }
+            using (SessionForm session = new SessionForm(videos))
+            {
+                session.ShowDialog(this);
+            }
         }
     }
 }

@@ -12,7 +12,6 @@ namespace Vokter
             // pbThumbnail
             // 
             this.pbThumbnail.Location = new System.Drawing.Point(0, 0);
-            this.pbThumbnail.Name = "pbThumbnail";
             this.pbThumbnail.Size = new System.Drawing.Size(120, 90);
             this.pbThumbnail.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             // 
@@ -21,16 +20,14 @@ namespace Vokter
             this.lblTerm.Font = new System.Drawing.Font("Consolas", 9.75F);
             this.lblTerm.ForeColor = System.Drawing.Color.White;
             this.lblTerm.Location = new System.Drawing.Point(0, 90);
-            this.lblTerm.Name = "lblTerm";
             this.lblTerm.Size = new System.Drawing.Size(120, 20);
             this.lblTerm.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // VideoControl
             // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Controls.Add(this.pbThumbnail);
             this.Controls.Add(this.lblTerm);
-            this.Name = "VideoControl";
             this.Size = new System.Drawing.Size(120, 110);
             ((System.ComponentModel.ISupportInitialize)(this.pbThumbnail)).EndInit();
             this.ResumeLayout(false);

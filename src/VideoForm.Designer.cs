@@ -17,7 +17,7 @@ namespace Vokter
             // pnlCategories
             // 
             this.pnlCategories.AutoScroll = true;
-            this.pnlCategories.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.pnlCategories.BackColor = System.Drawing.Color.FromArgb(32, 32, 32);
             this.pnlCategories.Location = new System.Drawing.Point(10, 10);
             this.pnlCategories.Name = "pnlCategories";
             this.pnlCategories.Size = new System.Drawing.Size(200, 400);
@@ -25,7 +25,7 @@ namespace Vokter
             // pnlVideos
             // 
             this.pnlVideos.AutoScroll = true;
-            this.pnlVideos.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.pnlVideos.BackColor = System.Drawing.Color.FromArgb(32, 32, 32);
             this.pnlVideos.Location = new System.Drawing.Point(220, 10);
             this.pnlVideos.Name = "pnlVideos";
             this.pnlVideos.Size = new System.Drawing.Size(530, 400);
@@ -33,13 +33,11 @@ namespace Vokter
             // txtCategoryName
             // 
             this.txtCategoryName.Location = new System.Drawing.Point(10, 421);
-            this.txtCategoryName.Name = "txtCategoryName";
             this.txtCategoryName.Size = new System.Drawing.Size(95, 20);
             // 
             // btnNewCategory
             // 
             this.btnNewCategory.Location = new System.Drawing.Point(110, 420);
-            this.btnNewCategory.Name = "btnNewCategory";
             this.btnNewCategory.Size = new System.Drawing.Size(100, 23);
             this.btnNewCategory.Text = "New category";
             this.btnNewCategory.Click += new System.EventHandler(this.btnNewCategory_Click);
@@ -47,7 +45,6 @@ namespace Vokter
             // btnDeleteCategory
             // 
             this.btnDeleteCategory.Location = new System.Drawing.Point(10, 450);
-            this.btnDeleteCategory.Name = "btnDeleteCategory";
             this.btnDeleteCategory.Size = new System.Drawing.Size(200, 23);
             this.btnDeleteCategory.Text = "Delete category";
             this.btnDeleteCategory.Click += new System.EventHandler(this.btnDeleteCategory_Click);
@@ -55,13 +52,11 @@ namespace Vokter
             // txtTerm
             // 
             this.txtTerm.Location = new System.Drawing.Point(220, 421);
-            this.txtTerm.Name = "txtTerm";
             this.txtTerm.Size = new System.Drawing.Size(200, 20);
             // 
             // btnNewVideo
             // 
             this.btnNewVideo.Location = new System.Drawing.Point(425, 420);
-            this.btnNewVideo.Name = "btnNewVideo";
             this.btnNewVideo.Size = new System.Drawing.Size(100, 23);
             this.btnNewVideo.Text = "New video";
             this.btnNewVideo.Click += new System.EventHandler(this.btnNewVideo_Click);
@@ -69,7 +64,6 @@ namespace Vokter
             // btnSession
             // 
             this.btnSession.Location = new System.Drawing.Point(650, 420);
-            this.btnSession.Name = "btnSession";
             this.btnSession.Size = new System.Drawing.Size(100, 23);
             this.btnSession.Text = "Session";
             this.btnSession.Click += new System.EventHandler(this.btnSession_Click);
@@ -85,7 +79,6 @@ namespace Vokter
             this.Controls.Add(this.txtTerm);
             this.Controls.Add(this.btnNewVideo);
             this.Controls.Add(this.btnSession);
-            this.Name = "VideoForm";
             this.Text = "Vokter";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -132,4 +132,20 @@ public class VokterTests
         form.Close();
         CategoryCreator.DeleteCategory(category);
     }
+
+    [Fact]
+    public void SessionChecksEachAnswerAndListsTheResults()
+    {
+        SessionForm form = new SessionForm(new List<Video> { new Video { Term = "Cat", VideoPath = "missing.avi" }, new Video { Term = "dog", VideoPath = "missing.avi" } });
+        form.Show();
+        form.Controls.Find("txtAnswer", false)[0].Text = "cAT";
+        ((Button)form.Controls.Find("btnNext", false)[0]).PerformClick();
+        ((Button)form.Controls.Find("btnNext", false)[0]).PerformClick();
+
+        IEnumerable<Control> rows = form.Controls.Find("pnlResults", false)[0].Controls.Cast<Control>().OrderBy(c => c.Top);
+        Assert.Equal(new[] { Vokter.Properties.Resources.correct, Vokter.Properties.Resources.wrong },
+            rows.Select(row => ((PictureBox)row.Controls.Find("pbCorrect", false)[0]).Image));
+        Assert.All(rows, row => Assert.InRange(row.Right, 0, form.ClientSize.Width));
+        form.Close();
+    }
 }
