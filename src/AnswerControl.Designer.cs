@@ -15,24 +15,24 @@ namespace Vokter
 
         private void InitializeComponent()
         {
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pbRightSeparator = new System.Windows.Forms.PictureBox();
             this.lblGivenAnswer = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pbLeftSeparator = new System.Windows.Forms.PictureBox();
             this.lblCorrectAnswer = new System.Windows.Forms.Label();
             this.pbCorrect = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRightSeparator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbLeftSeparator)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbCorrect)).BeginInit();
             this.SuspendLayout();
             // 
-            // pictureBox2
+            // pbRightSeparator
             // 
-            this.pictureBox2.BackColor = System.Drawing.Color.White;
-            this.pictureBox2.Location = new System.Drawing.Point(538, 3);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(1, 14);
-            this.pictureBox2.TabIndex = 12;
-            this.pictureBox2.TabStop = false;
+            this.pbRightSeparator.BackColor = System.Drawing.Color.White;
+            this.pbRightSeparator.Location = new System.Drawing.Point(538, 3);
+            this.pbRightSeparator.Name = "pbRightSeparator";
+            this.pbRightSeparator.Size = new System.Drawing.Size(1, 14);
+            this.pbRightSeparator.TabIndex = 12;
+            this.pbRightSeparator.TabStop = false;
             // 
             // lblGivenAnswer
             // 
@@ -45,14 +45,14 @@ namespace Vokter
             this.lblGivenAnswer.Text = "lblGivenAnswer";
             this.lblGivenAnswer.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // pictureBox1
+            // pbLeftSeparator
             // 
-            this.pictureBox1.BackColor = System.Drawing.Color.White;
-            this.pictureBox1.Location = new System.Drawing.Point(267, 3);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(1, 14);
-            this.pictureBox1.TabIndex = 10;
-            this.pictureBox1.TabStop = false;
+            this.pbLeftSeparator.BackColor = System.Drawing.Color.White;
+            this.pbLeftSeparator.Location = new System.Drawing.Point(267, 3);
+            this.pbLeftSeparator.Name = "pbLeftSeparator";
+            this.pbLeftSeparator.Size = new System.Drawing.Size(1, 14);
+            this.pbLeftSeparator.TabIndex = 10;
+            this.pbLeftSeparator.TabStop = false;
             // 
             // lblCorrectAnswer
             // 
@@ -80,22 +80,22 @@ namespace Vokter
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.Controls.Add(this.pbCorrect);
-            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.pbRightSeparator);
             this.Controls.Add(this.lblGivenAnswer);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pbLeftSeparator);
             this.Controls.Add(this.lblCorrectAnswer);
             this.Name = "AnswerControl";
             this.Size = new System.Drawing.Size(570, 20);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRightSeparator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbLeftSeparator)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbCorrect)).EndInit();
             this.ResumeLayout(false);
 
         }
 
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pbRightSeparator;
         private System.Windows.Forms.Label lblGivenAnswer;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pbLeftSeparator;
         private System.Windows.Forms.Label lblCorrectAnswer;
         private System.Windows.Forms.PictureBox pbCorrect;
     }
