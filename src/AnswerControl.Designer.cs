@@ -36,7 +36,7 @@ namespace Vokter
             // 
             // lblGivenAnswer
             // 
-            this.lblGivenAnswer.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGivenAnswer.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGivenAnswer.ForeColor = System.Drawing.Color.White;
             this.lblGivenAnswer.Location = new System.Drawing.Point(274, 0);
             this.lblGivenAnswer.Name = "lblGivenAnswer";
@@ -56,7 +56,7 @@ namespace Vokter
             // 
             // lblCorrectAnswer
             // 
-            this.lblCorrectAnswer.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCorrectAnswer.Font = new System.Drawing.Font("Consolas", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCorrectAnswer.ForeColor = System.Drawing.Color.White;
             this.lblCorrectAnswer.Location = new System.Drawing.Point(3, 0);
             this.lblCorrectAnswer.Name = "lblCorrectAnswer";
@@ -78,7 +78,7 @@ namespace Vokter
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Controls.Add(this.pbCorrect);
             this.Controls.Add(this.pbRightSeparator);
             this.Controls.Add(this.lblGivenAnswer);
